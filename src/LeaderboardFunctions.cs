@@ -54,7 +54,6 @@ public class LeaderboardFunctions : MonoBehaviour {
     {
        
         ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(Leaderboard.leaderboard_highscores);
-		PlayGamesPlatform.Instance.ShowLeaderboardUI(Leaderboard.leaderboard_highscores);
 
     }
    

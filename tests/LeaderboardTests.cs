@@ -17,7 +17,7 @@ public class LeaderboardTests {
 
 	[Fact]
 	public void ShowsTheHighScoresThenAllLeaderboards () {
-		Assert.EndsWith ("Showing LEADERBOARD_HIGHSCORES_ID\nShowing LEADERBOARD_HIGHSCORES_ID\nShowing all leaderboards\n", Run ("coins", "all"));
+		Assert.Equal ("Oh yes you have logged in\nShowing LEADERBOARD_HIGHSCORES_ID\nShowing all leaderboards\n", Run ("coins", "all"));
 	}
 
 	[Fact]
